@@ -27,8 +27,7 @@ namespace POProcessing {
         
         // Copies through the copy constructor, so the clone is of this same type.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            POAckPortType cloned = new POAckPortType(this);
-            return cloned;
+            return new POAckPortType(this);
         }
         
         // A fresh table is built on every call; its key must equal the operation name "Outgoing".

@@ -27,8 +27,7 @@ namespace POProcessing {
         
         // Copies through the copy constructor, so the clone is of this same type.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            ReceivePOPortType cloned = new ReceivePOPortType(this);
-            return cloned;
+            return new ReceivePOPortType(this);
         }
         
         // A fresh table is built on every call; its key must match the operation name "Incoming".

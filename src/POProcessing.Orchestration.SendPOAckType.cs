@@ -27,8 +27,7 @@ namespace POProcessing {
         
         // Copies through the copy constructor, so the clone is of this same type.
         public override Microsoft.XLANGs.Core.PortBase Clone() {
-            SendPOAckType cloned = new SendPOAckType(this);
-            return cloned;
+            return new SendPOAckType(this);
         }
         
         // A fresh table is built on every call; its key must equal the operation name "Outgoing".
